@@ -39,9 +39,10 @@ namespace Microsoft.SmallBasic.Library
 		/// </summary>
 		public static void Move(Primitive distance)
 		{
+			double length = distance.Number;
 			double radians = heading * Math.PI / 180;
-			double newX = x + distance.Number * Math.Sin(radians);
-			double newY = y - distance.Number * Math.Cos(radians);
+			double newX = x + length * Math.Sin(radians);
+			double newY = y - length * Math.Cos(radians);
 			GraphicsWindow.DrawLine(x, y, newX, newY);
 			x = newX;
 			y = newY;
