@@ -39,7 +39,7 @@ internal sealed class _SmallBasicProgram
 		space();
 		t();
 		space();
-		ee();
+		letterI();
 		space();
 		o();
 		apos();
@@ -278,7 +278,7 @@ internal sealed class _SmallBasicProgram
 		Microsoft.SmallBasic.Library.Turtle.Turn(-75L);
 	}
 	
-	internal static void ee()
+	internal static void letterI()
 	{
 		Microsoft.SmallBasic.Library.Turtle.Move(35L);
 		Microsoft.SmallBasic.Library.Turtle.Turn(-90L);

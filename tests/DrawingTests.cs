@@ -41,7 +41,7 @@ public class DrawingTests
 		_SmallBasicProgram.space();
 		_SmallBasicProgram.t();
 		_SmallBasicProgram.space();
-		_SmallBasicProgram.ee();
+		_SmallBasicProgram.letterI();
 		_SmallBasicProgram.space();
 		_SmallBasicProgram.o();
 		_SmallBasicProgram.apos();
